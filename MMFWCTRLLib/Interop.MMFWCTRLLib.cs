@@ -29,17 +29,14 @@ namespace MMFWCTRLLib
 
         private void Init()
         {
-            UCOMIConnectionPoint rCP = null;
-            System.Guid eventsGuid;
             // The byte-array Guid constructor reads the first three fields little-endian, so these
             // bytes must stay in that layout to match the control's events interface ID. Each
             // provider uses its own ID and must not share one with another control.
-            eventsGuid = new System.Guid(new byte[16] { 29, 163, 51, 99, 201, 177, 155, 73, 173, 191, 127, 48, 201, 50, 183, 247 });
+            System.Guid eventsGuid = new System.Guid(new byte[16] { 29, 163, 51, 99, 201, 177, 155, 73, 173, 191, 127, 48, 201, 50, 183, 247 });
             // If the control has no connection point for this ID, the failing HRESULT surfaces as
             // a COMException and Init leaves the provider without a connection point or helper
             // list.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out rCP);
-            this.m_ConnectionPoint = (UCOMIConnectionPoint)rCP;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out this.m_ConnectionPoint);
             // Holds every sink helper registered through this provider. The cookie each one
             // carries is what later detaches it from the connection point.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -80,13 +77,10 @@ namespace MMFWCTRLLib
 
         private void Init()
         {
-            UCOMIConnectionPoint rCP = null;
-            System.Guid eventsGuid;
             // The byte-array Guid constructor reads the first three fields little-endian. These
             // bytes must match the text label's events interface ID.
-            eventsGuid = new System.Guid(new byte[16] { 75, 29, 217, 75, 30, 120, 115, 70, 191, 200, 148, 143, 171, 21, 29, 248 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out rCP);
-            this.m_ConnectionPoint = (UCOMIConnectionPoint)rCP;
+            System.Guid eventsGuid = new System.Guid(new byte[16] { 75, 29, 217, 75, 30, 120, 115, 70, 191, 200, 148, 143, 171, 21, 29, 248 });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -123,13 +117,10 @@ namespace MMFWCTRLLib
 
         private void Init()
         {
-            UCOMIConnectionPoint rCP = null;
-            System.Guid eventsGuid;
             // The byte-array Guid constructor reads the first three fields little-endian. These
             // bytes must match the edit box's events interface ID.
-            eventsGuid = new System.Guid(new byte[16] { 187, 139, 18, 77, 173, 133, 74, 64, 144, 175, 12, 42, 197, 201, 68, 18 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out rCP);
-            this.m_ConnectionPoint = (UCOMIConnectionPoint)rCP;
+            System.Guid eventsGuid = new System.Guid(new byte[16] { 187, 139, 18, 77, 173, 133, 74, 64, 144, 175, 12, 42, 197, 201, 68, 18 });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -166,13 +157,10 @@ namespace MMFWCTRLLib
 
         private void Init()
         {
-            UCOMIConnectionPoint rCP = null;
-            System.Guid eventsGuid;
             // The byte-array Guid constructor reads the first three fields little-endian. These
             // bytes must match the space bar's events interface ID.
-            eventsGuid = new System.Guid(new byte[16] { 160, 8, 220, 136, 218, 22, 132, 69, 191, 7, 214, 187, 221, 249, 206, 147 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out rCP);
-            this.m_ConnectionPoint = (UCOMIConnectionPoint)rCP;
+            System.Guid eventsGuid = new System.Guid(new byte[16] { 160, 8, 220, 136, 218, 22, 132, 69, 191, 7, 214, 187, 221, 249, 206, 147 });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -209,13 +197,10 @@ namespace MMFWCTRLLib
 
         private void Init()
         {
-            UCOMIConnectionPoint rCP = null;
-            System.Guid eventsGuid;
             // The byte-array Guid constructor reads the first three fields little-endian. These
             // bytes must match the combo box's events interface ID.
-            eventsGuid = new System.Guid(new byte[16] { 221, 40, 71, 1, 46, 81, 102, 74, 188, 58, 35, 71, 247, 77, 42, 98 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out rCP);
-            this.m_ConnectionPoint = (UCOMIConnectionPoint)rCP;
+            System.Guid eventsGuid = new System.Guid(new byte[16] { 221, 40, 71, 1, 46, 81, 102, 74, 188, 58, 35, 71, 247, 77, 42, 98 });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -252,13 +237,10 @@ namespace MMFWCTRLLib
 
         private void Init()
         {
-            UCOMIConnectionPoint rCP = null;
-            System.Guid eventsGuid;
             // The byte-array Guid constructor reads the first three fields little-endian. These
             // bytes must match the radio button's events interface ID.
-            eventsGuid = new System.Guid(new byte[16] { 191, 228, 102, 116, 102, 252, 54, 68, 162, 98, 158, 105, 199, 148, 144, 103 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out rCP);
-            this.m_ConnectionPoint = (UCOMIConnectionPoint)rCP;
+            System.Guid eventsGuid = new System.Guid(new byte[16] { 191, 228, 102, 116, 102, 252, 54, 68, 162, 98, 158, 105, 199, 148, 144, 103 });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
